@@ -1,0 +1,9 @@
+namespace MIBERA.Workflow.DocumentBase
+{
+    public enum DocumentStatus
+    {
+        Submitted,
+        Approved,
+        Rejected
+    }
+}
